@@ -67,7 +67,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 
             // Constructor
             [Register(".ctor", "()V", "")]
-            public OfflineResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe OfflineResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A handle is already set when the runtime activates this peer for an object that
                 // Java created. Continuing would build a second Java instance and orphan the

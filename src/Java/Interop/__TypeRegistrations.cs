@@ -36,11 +36,12 @@ namespace Java.Interop {
 		static Type? lookup_com_baidu_speech_aidl_package (string klass)
 		{
 			if (package_com_baidu_speech_aidl_mappings == null) {
-				// Entries use "javaName:ManagedName" and are built on first lookup.
+				// Entries use "javaName:ManagedName", with a nested type written "Outer+Inner" as
+				// Type.GetType reads it, sorted on the Java name and built on first lookup.
 				package_com_baidu_speech_aidl_mappings = [
-					"com/baidu/speech/aidl/EventListener$Stub:Com.Baidu.Speech.Aidl.IEventListener/Stub",
-					"com/baidu/speech/aidl/EventManager$Stub:Com.Baidu.Speech.Aidl.IEventManager/Stub",
-					"com/baidu/speech/aidl/EventManagerFactory$Stub:Com.Baidu.Speech.Aidl.IEventManagerFactory/Stub",
+					"com/baidu/speech/aidl/EventListener$Stub:Com.Baidu.Speech.Aidl.IEventListener+Stub",
+					"com/baidu/speech/aidl/EventManager$Stub:Com.Baidu.Speech.Aidl.IEventManager+Stub",
+					"com/baidu/speech/aidl/EventManagerFactory$Stub:Com.Baidu.Speech.Aidl.IEventManagerFactory+Stub",
 				];
 			}
 			return Lookup (package_com_baidu_speech_aidl_mappings, klass);

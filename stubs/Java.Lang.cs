@@ -42,7 +42,7 @@ namespace Java.Lang {
 		// registered lookups give for its Java class (when that is a T), or else of T.
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
-			var target = JNIEnv.Take (handle, JniHandleOwnership.DoNotTransfer);
+			var target = JavaVM.Deref (handle);
 			if (target == null)
 				return null;
 			try {

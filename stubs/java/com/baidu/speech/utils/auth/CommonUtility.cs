@@ -83,8 +83,11 @@ namespace com.baidu.speech.utils.auth {
 
 		public static bool isNetworkConnected (Context context) => getNetworkInfo (context)?.isConnected () == true;
 
-		public static bool isWifiConnected (Context context) =>
-			isNetworkConnected (context) && getNetworkInfo (context)!.getTypeName () == "WIFI";
+		public static bool isWifiConnected (Context context)
+		{
+			var info = getNetworkInfo (context);
+			return info?.isConnected () == true && info.getTypeName () == "WIFI";
+		}
 
 		// True when host answers an ICMPv6 echo within about a second.
 		public static bool ping6 (string host)

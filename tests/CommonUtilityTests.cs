@@ -92,5 +92,6 @@ public class CommonUtilityTests {
 		Assert.Equal (connected, CommonUtility.IsNetworkConnected (Application.Context));
 		Assert.Equal (connected && info!.TypeName == "WIFI", CommonUtility.IsWifiConnected (Application.Context));
 		Assert.True (CommonUtility.Ping6 ("::1"));
+		Assert.False (CommonUtility.Ping6 ("no-such-host.invalid"));
 	}
 }

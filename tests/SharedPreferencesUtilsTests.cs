@@ -36,6 +36,11 @@ public class SharedPreferencesUtilsTests {
 		Assert.Equal (7, SharedPreferencesUtils.GetInt (context, "missing", 7));
 		Assert.Equal (8L, SharedPreferencesUtils.GetLong (context, "missing", 8L));
 		Assert.Equal ("none", SharedPreferencesUtils.GetString (context, "missing", "none"));
+
+		// A null value removes the key, as on Android.
+		SharedPreferencesUtils.PutString (context, "cleared", "text");
+		SharedPreferencesUtils.PutString (context, "cleared", null);
+		Assert.Equal ("none", SharedPreferencesUtils.GetString (context, "cleared", "none"));
 	}
 
 	[Fact]

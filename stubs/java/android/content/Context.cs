@@ -44,11 +44,15 @@ namespace android.content {
 				return this;
 			}
 
+			// A null value removes its key, as on Android.
 			public bool commit ()
 			{
 				lock (preferences.values)
 					foreach (var (key, value) in changes)
-						preferences.values [key] = value;
+						if (value == null)
+							preferences.values.Remove (key);
+						else
+							preferences.values [key] = value;
 				return true;
 			}
 		}

@@ -89,10 +89,16 @@ namespace com.baidu.speech.utils.auth {
 			return info?.isConnected () == true && info.getTypeName () == "WIFI";
 		}
 
-		// True when host answers an ICMPv6 echo within about a second.
+		// True when host answers an ICMPv6 echo within about a second; a host that doesn't resolve
+		// gives false.
 		public static bool ping6 (string host)
 		{
-			var address = Dns.GetHostAddresses (host).FirstOrDefault (a => a.AddressFamily == AddressFamily.InterNetworkV6);
+			IPAddress? address;
+			try {
+				address = Dns.GetHostAddresses (host).FirstOrDefault (a => a.AddressFamily == AddressFamily.InterNetworkV6);
+			} catch (SocketException) {
+				return false;
+			}
 			if (address == null)
 				return false;
 			using var ping = new Ping ();

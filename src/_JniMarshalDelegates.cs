@@ -2,8 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 
 // The signatures of the callbacks that Java calls into: after _JniMarshal_, P is an IntPtr
-// argument, L an object handle, I an int, Z a bool and V void; the letters after the second _
-// are the return.
+// argument, L an object handle, I an int, Z a bool and V void; the letter after the last _ is
+// the return.
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]

@@ -61,8 +61,7 @@ namespace Com.Baidu.Speech.Asr {
 			get {
 				// "Z" is the JNI descriptor for a Java boolean.
 				const string __id = "mIsVip.Z";
-				var __rm = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __rm;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "mIsVip.Z";
@@ -80,8 +79,7 @@ namespace Com.Baidu.Speech.Asr {
 				// "I" is the JNI descriptor for a Java int; nothing here checks MLength or MOffset
 				// against the size of MData.
 				const string __id = "mLength.I";
-				var __rm = _members.InstanceFields.GetInt32Value (__id, this);
-				return __rm;
+				return _members.InstanceFields.GetInt32Value (__id, this);
 			}
 			set {
 				const string __id = "mLength.I";
@@ -97,8 +95,7 @@ namespace Com.Baidu.Speech.Asr {
 		public int MOffset {
 			get {
 				const string __id = "mOffset.I";
-				var __rm = _members.InstanceFields.GetInt32Value (__id, this);
-				return __rm;
+				return _members.InstanceFields.GetInt32Value (__id, this);
 			}
 			set {
 				const string __id = "mOffset.I";

@@ -231,8 +231,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (p2);
 				// A primitive int comes back directly, so there is no result reference to release.
-				var __rm = _members.StaticMethods.InvokeInt32Method ("indexOf.([B[BI)I", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method ("indexOf.([B[BI)I", __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -253,8 +252,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isNetworkConnected.(Landroid/content/Context;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isNetworkConnected.(Landroid/content/Context;)Z", __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -266,8 +264,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("isWifiConnected.(Landroid/content/Context;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("isWifiConnected.(Landroid/content/Context;)Z", __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -314,8 +311,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeBooleanMethod ("ping6.(Ljava/lang/String;)Z", __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod ("ping6.(Ljava/lang/String;)Z", __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}

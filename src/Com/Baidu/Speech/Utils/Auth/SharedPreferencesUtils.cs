@@ -98,8 +98,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				// accept that is decided there, not here.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("getBoolean.(Landroid/content/Context;Ljava/lang/String;)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("getBoolean.(Landroid/content/Context;Ljava/lang/String;)Z", __args);
 			} finally {
 				// Every string created by NewString is a local reference that this method owns. It
 				// is deleted on every exit path, including when the Java call throws.
@@ -123,8 +122,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				// The third argument is the fallback value handed to Java. The two-argument
 				// overload leaves the default up to Java.
 				__args [2] = new JniArgumentValue (p2);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("getBoolean.(Landroid/content/Context;Ljava/lang/String;Z)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("getBoolean.(Landroid/content/Context;Ljava/lang/String;Z)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -142,8 +140,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [1] = new JniArgumentValue (__p1);
 				// InvokeSingleMethod matches the F return type in the JNI signature. The signature
 				// string and the invoke method must change together.
-				float __result = _members.StaticMethods.InvokeSingleMethod ("getFloat.(Landroid/content/Context;Ljava/lang/String;)F", __args);
-				return __result;
+				return _members.StaticMethods.InvokeSingleMethod ("getFloat.(Landroid/content/Context;Ljava/lang/String;)F", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -160,8 +157,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				float __result = _members.StaticMethods.InvokeSingleMethod ("getFloat.(Landroid/content/Context;Ljava/lang/String;F)F", __args);
-				return __result;
+				return _members.StaticMethods.InvokeSingleMethod ("getFloat.(Landroid/content/Context;Ljava/lang/String;F)F", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -177,8 +173,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
-				int __result = _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;)I", __args);
-				return __result;
+				return _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;)I", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -195,8 +190,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				int __result = _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;I)I", __args);
-				return __result;
+				return _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;I)I", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -212,8 +206,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
-				long __result = _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;)J", __args);
-				return __result;
+				return _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;)J", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -230,8 +223,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				long __result = _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;J)J", __args);
-				return __result;
+				return _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;J)J", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -291,8 +283,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [2] = new JniArgumentValue (p2);
 				// The Java method returns Z, and its result is passed back unchanged. The meaning
 				// of true or false is decided by the Java code.
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("putBoolean.(Landroid/content/Context;Ljava/lang/String;Z)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("putBoolean.(Landroid/content/Context;Ljava/lang/String;Z)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -309,8 +300,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("putFloat.(Landroid/content/Context;Ljava/lang/String;F)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("putFloat.(Landroid/content/Context;Ljava/lang/String;F)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -327,8 +317,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("putInt.(Landroid/content/Context;Ljava/lang/String;I)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("putInt.(Landroid/content/Context;Ljava/lang/String;I)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -345,8 +334,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("putLong.(Landroid/content/Context;Ljava/lang/String;J)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("putLong.(Landroid/content/Context;Ljava/lang/String;J)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				GC.KeepAlive (p0);
@@ -364,8 +352,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (__p2);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("putString.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("putString.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p1);
 				JNIEnv.DeleteLocalRef (__p2);

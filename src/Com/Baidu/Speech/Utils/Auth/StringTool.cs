@@ -130,8 +130,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (__p0);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("isAllNumber.(Ljava/lang/String;)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("isAllNumber.(Ljava/lang/String;)Z", __args);
 			} finally {
 				// No GC.KeepAlive is needed here because every argument is a JNI reference created
 				// in this method, not a managed wrapper.
@@ -147,8 +146,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (__p0);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("isEmpty.(Ljava/lang/String;)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("isEmpty.(Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p0);
 			}
@@ -166,8 +164,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (__p0);
 				__args [1] = new JniArgumentValue (__p1);
-				bool __result = _members.StaticMethods.InvokeBooleanMethod ("isEqual.(Ljava/lang/String;Ljava/lang/String;)Z", __args);
-				return __result;
+				return _members.StaticMethods.InvokeBooleanMethod ("isEqual.(Ljava/lang/String;Ljava/lang/String;)Z", __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (__p0);
 				JNIEnv.DeleteLocalRef (__p1);

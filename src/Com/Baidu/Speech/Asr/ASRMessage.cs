@@ -189,7 +189,7 @@ namespace Com.Baidu.Speech.Asr {
 				// StartCreateInstance yields the Java object, and SetHandle binds it before
 				// FinishCreateInstance, so calls back into managed code during the Java
 				// constructor find this peer.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
@@ -230,7 +230,7 @@ namespace Com.Baidu.Speech.Asr {
 				__args [3] = new JniArgumentValue (p3);
 				__args [4] = new JniArgumentValue (p4);
 				__args [5] = new JniArgumentValue (p5);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -208,7 +208,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference. What the Java method then
 				// does is decided on the Java side.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getNetworkInfo.(Landroid/content/Context;)Landroid/net/NetworkInfo;", __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Net.NetworkInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -251,7 +251,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				return _members.StaticMethods.InvokeBooleanMethod ("isNetworkConnected.(Landroid/content/Context;)Z", __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -263,7 +263,7 @@ namespace Com.Baidu.Speech.Utils.Auth {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				return _members.StaticMethods.InvokeBooleanMethod ("isWifiConnected.(Landroid/content/Context;)Z", __args);
 			} finally {
 				GC.KeepAlive (p0);

@@ -96,7 +96,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 				var __args = stackalloc JniArgumentValue [2];
 				// A null context is passed through as a null handle. Whether the Java side can
 				// accept that is decided there, not here.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				return _members.StaticMethods.InvokeBooleanMethod ("getBoolean.(Landroid/content/Context;Ljava/lang/String;)Z", __args);
 			} finally {
@@ -117,7 +117,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				// The third argument is the fallback value handed to Java. The two-argument
 				// overload leaves the default up to Java.
@@ -136,7 +136,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				// InvokeSingleMethod matches the F return type in the JNI signature. The signature
 				// string and the invoke method must change together.
@@ -154,7 +154,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeSingleMethod ("getFloat.(Landroid/content/Context;Ljava/lang/String;F)F", __args);
@@ -171,7 +171,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				return _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;)I", __args);
 			} finally {
@@ -187,7 +187,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeInt32Method ("getInt.(Landroid/content/Context;Ljava/lang/String;I)I", __args);
@@ -204,7 +204,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				return _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;)J", __args);
 			} finally {
@@ -220,7 +220,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeInt64Method ("getLong.(Landroid/content/Context;Ljava/lang/String;J)J", __args);
@@ -237,7 +237,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				var __result = _members.StaticMethods.InvokeObjectMethod ("getString.(Landroid/content/Context;Ljava/lang/String;)Ljava/lang/String;", __args);
 				// The returned local reference is taken over and released by GetString. A null
@@ -259,7 +259,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p2 = JNIEnv.NewString (p2);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (__p2);
 				var __result = _members.StaticMethods.InvokeObjectMethod ("getString.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", __args);
@@ -278,7 +278,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				// The Java method returns Z, and its result is passed back unchanged. The meaning
@@ -297,7 +297,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeBooleanMethod ("putFloat.(Landroid/content/Context;Ljava/lang/String;F)Z", __args);
@@ -314,7 +314,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeBooleanMethod ("putInt.(Landroid/content/Context;Ljava/lang/String;I)Z", __args);
@@ -331,7 +331,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p1 = JNIEnv.NewString (p1);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (p2);
 				return _members.StaticMethods.InvokeBooleanMethod ("putLong.(Landroid/content/Context;Ljava/lang/String;J)Z", __args);
@@ -349,7 +349,7 @@ namespace Com.Baidu.Speech.Utils.Auth
 			var __p2 = JNIEnv.NewString (p2);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (__p1);
 				__args [2] = new JniArgumentValue (__p2);
 				return _members.StaticMethods.InvokeBooleanMethod ("putString.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Z", __args);

@@ -50,13 +50,13 @@ namespace Com.Baidu.Speech.Utils.Auth
 		{
 			// If a subclass or the runtime has already attached a Java handle, the constructor
 			// stops here so that no second Java object is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				// StartCreateInstance passes the actual runtime type. For a managed subclass, this
 				// lets the matching Java peer type be constructed instead of the base class.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is set between StartCreateInstance and FinishCreateInstance so that
 				// the Java constructor runs against an object that is already bound to this
 				// wrapper.

@@ -23,15 +23,15 @@ namespace Com.Baidu.Speech.Utils.Auth
 			set {
 				// The setter creates a new Java string for each assignment. A null value yields a
 				// null reference, which clears the static field on the Java side.
-				IntPtr jnp_str = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.StaticFields.SetValue ("PREFERENCE_NAME.Ljava/lang/String;", new JniObjectReference (jnp_str));
+					_members.StaticFields.SetValue ("PREFERENCE_NAME.Ljava/lang/String;", new JniObjectReference (native_value));
 				} finally {
 					// SetValue stores the field, and the JVM then holds its own reference to the
 					// string. The local reference is released in finally so that repeated
 					// assignments do not fill the local reference table, even when SetValue
 					// throws.
-					JNIEnv.DeleteLocalRef(jnp_str);
+					JNIEnv.DeleteLocalRef(native_value);
 				}
 			}
 		}
